@@ -1,0 +1,841 @@
+#pragma warning disable 1591
+
+namespace NetSqlAzMan.Tdo {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class NetSqlAzManStorageDataSet : global::System.Data.DataSet {
+    
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class ApplicationsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            /// <summary>
+            ///Occurs when a new row is to be deleted.
+            ///</summary>
+            public event ApplicationsRowChangeEventHandler ApplicationsRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.l += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.l -= value;
+                }
+            }
+
+            /// <summary>
+            ///Occurs when a new row has been deleted.
+            ///</summary>
+            public event ApplicationsRowChangeEventHandler ApplicationsRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.m += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.m -= value;
+                }
+            }
+
+            /// <summary>
+            ///Adds a ApplicationsRow row to the ApplicationsDataTable.
+            ///</summary>
+            /// <param name="row">
+            ///The ApplicationsRow row to add.
+            ///</param>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddApplicationsRow(ApplicationsRow row) {
+                this.Rows.Add(row);
+            }
+
+            /// <summary>
+            ///Adds a ApplicationsRow row to the ApplicationsDataTable.
+            ///</summary>
+            /// <param name="parentStoresRowByFK_Applications_Stores">
+            ///The parent StoresRow row to add.
+            ///</param>
+            /// <param name="Name">
+            ///The Name value to add.
+            ///</param>
+            /// <param name="Description">
+            ///The Description value to add.
+            ///</param>
+            /// <returns>
+            ///The added ApplicationsRow row.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ApplicationsRow AddApplicationsRow(StoresRow parentStoresRowByFK_Applications_Stores, string Name, string Description) {
+                ApplicationsRow rowApplicationsRow = ((ApplicationsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        parentStoresRowByFK_Applications_Stores[0],
+                        Name,
+                        Description};
+                rowApplicationsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowApplicationsRow);
+                return rowApplicationsRow;
+            }
+            
+            /// <summary>
+            ///Finds a row by its key values.
+            ///</summary>
+            /// <param name="ApplicationId">
+            ///The ApplicationId value to search for.
+            ///</param>
+            /// <returns>
+            ///The ApplicationsRow found.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ApplicationsRow FindByApplicationId(int ApplicationId) {
+                return ((ApplicationsRow)(this.Rows.Find(new object[] {
+                            ApplicationId})));
+            }
+            
+            /// <summary>
+            ///Gets an enumerator that can iterate through the collection.
+            ///</summary>
+            /// <returns>
+            ///An IEnumerator for the collection.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                ApplicationsDataTable cln = ((ApplicationsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ApplicationsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnApplicationId = base.Columns["ApplicationId"];
+                this.columnStoreId = base.Columns["StoreId"];
+                this.columnName = base.Columns["Name"];
+                this.columnDescription = base.Columns["Description"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnApplicationId = new global::System.Data.DataColumn("ApplicationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplicationId);
+                this.columnStoreId = new global::System.Data.DataColumn("StoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnApplicationId}, true));
+                this.columnApplicationId.AutoIncrement = true;
+                this.columnApplicationId.AllowDBNull = false;
+                this.columnApplicationId.ReadOnly = true;
+                this.columnApplicationId.Unique = true;
+                this.columnStoreId.AllowDBNull = false;
+                this.columnName.AllowDBNull = false;
+                this.columnDescription.AllowDBNull = false;
+                this.Locale = new global::System.Globalization.CultureInfo("");
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ApplicationsRow NewApplicationsRow() {
+                return ((ApplicationsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ApplicationsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ApplicationsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.k != null)) {
+                    this.k(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.j != null)) {
+                    this.j(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.m != null)) {
+                    this.m(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.l != null)) {
+                    this.l(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            /// <summary>
+            ///Removes a ApplicationsRow row from the ApplicationsDataTable.
+            ///</summary>
+            /// <param name="row">
+            ///The ApplicationsRow row to remove.
+            ///</param>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void RemoveApplicationsRow(ApplicationsRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                NetSqlAzManStorageDataSet ds = new NetSqlAzManStorageDataSet();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ApplicationsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class AuthorizationAttributesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnAuthorizationAttributeId;
+            
+            private global::System.Data.DataColumn columnAuthorizationId;
+            
+            private global::System.Data.DataColumn columnAttributeKey;
+            
+            private global::System.Data.DataColumn columnAttributeValue;
+
+            /// <summary>
+            ///Occurs when a new row is to be changed.
+            ///</summary>
+            public event AuthorizationAttributesRowChangeEventHandler AuthorizationAttributesRowChanging;
+
+            /// <summary>
+            ///Occurs when a new row has been changed.
+            ///</summary>
+            public event AuthorizationAttributesRowChangeEventHandler AuthorizationAttributesRowChanged;
+
+            /// <summary>
+            ///Occurs when a new row is to be deleted.
+            ///</summary>
+            public event AuthorizationAttributesRowChangeEventHandler AuthorizationAttributesRowDeleting;
+
+            /// <summary>
+            ///Occurs when a new row has been deleted.
+            ///</summary>
+            public event AuthorizationAttributesRowChangeEventHandler AuthorizationAttributesRowDeleted;
+
+            /// <summary>
+            ///Gets the AuthorizationAttributeId column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AuthorizationAttributeIdColumn {
+                get {
+                    return this.columnAuthorizationAttributeId;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the AuthorizationId column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AuthorizationIdColumn {
+                get {
+                    return this.columnAuthorizationId;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the AttributeKey column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AttributeKeyColumn {
+                get {
+                    return this.columnAttributeKey;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the AttributeValue column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AttributeValueColumn {
+                get {
+                    return this.columnAttributeValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationAttributesRow this[int index] {
+                get {
+                    return ((AuthorizationAttributesRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationAttributesDataTable() {
+                this.TableName = "AuthorizationAttributes";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal AuthorizationAttributesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected AuthorizationAttributesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            /// <summary>
+            ///Adds a AuthorizationAttributesRow row to the AuthorizationAttributesDataTable.
+            ///</summary>
+            /// <param name="row">
+            ///The AuthorizationAttributesRow row to add.
+            ///</param>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddAuthorizationAttributesRow(AuthorizationAttributesRow row) {
+                this.Rows.Add(row);
+            }
+            
+            /// <summary>
+            ///Adds a AuthorizationAttributesRow row to the AuthorizationAttributesDataTable.
+            ///</summary>
+            /// <param name="parentAuthorizationsRowByFK_AuthorizationAttributes_Authorizations">
+            ///The parent AuthorizationsRow row to add.
+            ///</param>
+            /// <param name="AttributeKey">
+            ///The AttributeKey value to add.
+            ///</param>
+            /// <param name="AttributeValue">
+            ///The AttributeValue value to add.
+            ///</param>
+            /// <returns>
+            ///The added AuthorizationAttributesRow row.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationAttributesRow AddAuthorizationAttributesRow(AuthorizationsRow parentAuthorizationsRowByFK_AuthorizationAttributes_Authorizations, string AttributeKey, string AttributeValue) {
+                AuthorizationAttributesRow rowAuthorizationAttributesRow = ((AuthorizationAttributesRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        parentAuthorizationsRowByFK_AuthorizationAttributes_Authorizations[0],
+                        AttributeKey,
+                        AttributeValue};
+                rowAuthorizationAttributesRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowAuthorizationAttributesRow);
+                return rowAuthorizationAttributesRow;
+            }
+            
+            /// <summary>
+            ///Finds a row by its key values.
+            ///</summary>
+            /// <param name="AuthorizationAttributeId">
+            ///The AuthorizationAttributeId value to search for.
+            ///</param>
+            /// <returns>
+            ///The AuthorizationAttributesRow found.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationAttributesRow FindByAuthorizationAttributeId(int AuthorizationAttributeId) {
+                return ((AuthorizationAttributesRow)(this.Rows.Find(new object[] {
+                            AuthorizationAttributeId})));
+            }
+            
+            /// <summary>
+            ///Gets an enumerator that can iterate through the collection.
+            ///</summary>
+            /// <returns>
+            ///An IEnumerator for the collection.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                AuthorizationAttributesDataTable cln = ((AuthorizationAttributesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new AuthorizationAttributesDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnAuthorizationAttributeId = base.Columns["AuthorizationAttributeId"];
+                this.columnAuthorizationId = base.Columns["AuthorizationId"];
+                this.columnAttributeKey = base.Columns["AttributeKey"];
+                this.columnAttributeValue = base.Columns["AttributeValue"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnAuthorizationAttributeId = new global::System.Data.DataColumn("AuthorizationAttributeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationAttributeId);
+                this.columnAuthorizationId = new global::System.Data.DataColumn("AuthorizationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationId);
+                this.columnAttributeKey = new global::System.Data.DataColumn("AttributeKey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributeKey);
+                this.columnAttributeValue = new global::System.Data.DataColumn("AttributeValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributeValue);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnAuthorizationAttributeId}, true));
+                this.columnAuthorizationAttributeId.AutoIncrement = true;
+                this.columnAuthorizationAttributeId.AllowDBNull = false;
+                this.columnAuthorizationAttributeId.ReadOnly = true;
+                this.columnAuthorizationAttributeId.Unique = true;
+                this.columnAuthorizationId.AllowDBNull = false;
+                this.columnAttributeKey.AllowDBNull = false;
+                this.columnAttributeValue.AllowDBNull = false;
+                this.Locale = new global::System.Globalization.CultureInfo("");
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationAttributesRow NewAuthorizationAttributesRow() {
+                return ((AuthorizationAttributesRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AuthorizationAttributesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AuthorizationAttributesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.AuthorizationAttributesRowChanged != null)) {
+                    this.AuthorizationAttributesRowChanged(this, new AuthorizationAttributesRowChangeEvent(((AuthorizationAttributesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.AuthorizationAttributesRowChanging != null)) {
+                    this.AuthorizationAttributesRowChanging(this, new AuthorizationAttributesRowChangeEvent(((AuthorizationAttributesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.AuthorizationAttributesRowDeleted != null)) {
+                    this.AuthorizationAttributesRowDeleted(this, new AuthorizationAttributesRowChangeEvent(((AuthorizationAttributesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.AuthorizationAttributesRowDeleting != null)) {
+                    this.AuthorizationAttributesRowDeleting(this, new AuthorizationAttributesRowChangeEvent(((AuthorizationAttributesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            /// <summary>
+            ///Removes a AuthorizationAttributesRow row from the AuthorizationAttributesDataTable.
+            ///</summary>
+            /// <param name="row">
+            ///The AuthorizationAttributesRow row to remove.
+            ///</param>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void RemoveAuthorizationAttributesRow(AuthorizationAttributesRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                NetSqlAzManStorageDataSet ds = new NetSqlAzManStorageDataSet();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "AuthorizationAttributesDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AuthorizationsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnAuthorizationId;
+            
+            private global::System.Data.DataColumn columnItemId;
+            
+            private global::System.Data.DataColumn columnownerSid;
+            
+            private global::System.Data.DataColumn columnownerSidWhereDefined;
+            
+            private global::System.Data.DataColumn columnobjectSid;
+            
+            private global::System.Data.DataColumn columnobjectSidWhereDefined;
+            
+            private global::System.Data.DataColumn columnAuthorizationType;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnValidTo;
+            
+            private AuthorizationsRowChangeEventHandler r;
+            
+            private AuthorizationsRowChangeEventHandler s;
+            
+            private AuthorizationsRowChangeEventHandler t;
+            
+            private AuthorizationsRowChangeEventHandler u;
+
+            /// <summary>
+            ///Occurs when a new row is to be changed.
+            ///</summary>
+            public event AuthorizationsRowChangeEventHandler AuthorizationsRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.r += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.r -= value;
+                }
+            }
+
+            /// <summary>
+            ///Occurs when a new row has been changed.
+            ///</summary>
+            public event AuthorizationsRowChangeEventHandler AuthorizationsRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.s += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.s -= value;
+                }
+            }
+
+            /// <summary>
+            ///Occurs when a new row is to be deleted.
+            ///</summary>
+            public event AuthorizationsRowChangeEventHandler AuthorizationsRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.t += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.t -= value;
+                }
+            }
+
+            /// <summary>
+            ///Occurs when a new row has been deleted.
+            ///</summary>
+            public event AuthorizationsRowChangeEventHandler AuthorizationsRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.u += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.u -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationsDataTable() {
+                this.TableName = "Authorizations";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal AuthorizationsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected AuthorizationsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            /// <summary>
+            ///Gets the AuthorizationId column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AuthorizationIdColumn {
+                get {
+                    return this.columnAuthorizationId;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the ItemId column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ItemIdColumn {
+                get {
+                    return this.columnItemId;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the ownerSid column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ownerSidColumn {
+                get {
+                    return this.columnownerSid;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the ownerSidWhereDefined column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ownerSidWhereDefinedColumn {
+                get {
+                    return this.columnownerSidWhereDefined;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the objectSid column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn objectSidColumn {
+                get {
+                    return this.columnobjectSid;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the objectSidWhereDefined column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn objectSidWhereDefinedColumn {
+                get {
+                    return this.columnobjectSidWhereDefined;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the AuthorizationType column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AuthorizationTypeColumn {
+                get {
+                    return this.columnAuthorizationType;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the ValidFrom column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            /// <summary>
+            ///Gets the ValidTo column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ValidToColumn {
+                get {
+                    return this.columnValidTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationsRow this[int index] {
+                get {
+                    return ((AuthorizationsRow)(this.Rows[index]));
+                }
+            }
+            
+            /// <summary>
+            ///Adds a AuthorizationsRow row to the AuthorizationsDataTable.
+            ///</summary>
+            /// <param name="row">
+            ///The AuthorizationsRow row to add.
+            ///</param>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddAuthorizationsRow(AuthorizationsRow row) {
+                this.Rows.Add(row);
+            }
+            
+            /// <summary>
+            ///Adds a AuthorizationsRow row to the AuthorizationsDataTable.
+            ///</summary>
+            /// <param name="parentItemsRowByFK_Authorizations_Items">
+            ///The parent ItemsRow row to add.
+            ///</param>
+            /// <param name="ownerSid">
+            ///The ownerSid value to add.
+            ///</param>
+            /// <param name="ownerSidWhereDefined">
+            ///The ownerSidWhereDefined value to add.
+            ///</param>
+            /// <param name="objectSid">
+            ///The objectSid value to add.
+            ///</param>
+            /// <param name="objectSidWhereDefined">
+            ///The objectSidWhereDefined value to add.
+            ///</param>
+            /// <param name="AuthorizationType">
+            ///The AuthorizationType value to add.
+            ///</param>
+            /// <param name="ValidFrom">
+            ///The ValidFrom value to add.
+            ///</param>
+            /// <param name="ValidTo">
+            ///The ValidTo value to add.
+            ///</param>
+            /// <returns>
+            ///The added AuthorizationsRow row.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationsRow AddAuthorizationsRow(ItemsRow parentItemsRowByFK_Authorizations_Items, byte[] ownerSid, byte ownerSidWhereDefined, byte[] objectSid, byte objectSidWhereDefined, byte AuthorizationType, System.DateTime ValidFrom, System.DateTime ValidTo) {
+                AuthorizationsRow rowAuthorizationsRow = ((AuthorizationsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        parentItemsRowByFK_Authorizations_Items[0],
+                        ownerSid,
+                        ownerSidWhereDefined,
+                        objectSid,
+                        objectSidWhereDefined,
+                        AuthorizationType,
+                        ValidFrom,
+                        ValidTo};
+                rowAuthorizationsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowAuthorizationsRow);
+                return rowAuthorizationsRow;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
