@@ -7,11 +7,146 @@ namespace NetSqlAzMan.Tdo {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class NetSqlAzManStorageDataSet : global::System.Data.DataSet {
+        
+        private StoresDataTable tableStores;
+        
+        private ApplicationsDataTable tableApplications;
+        
+        private ItemsDataTable tableItems;
+        
+        private AuthorizationsDataTable tableAuthorizations;
+        
+        private AuthorizationAttributesDataTable tableAuthorizationAttributes;
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public NetSqlAzManStorageDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public StoresDataTable Stores {
+            get {
+                return this.tableStores;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public ApplicationsDataTable Applications {
+            get {
+                return this.tableApplications;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public ItemsDataTable Items {
+            get {
+                return this.tableItems;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public AuthorizationsDataTable Authorizations {
+            get {
+                return this.tableAuthorizations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        public AuthorizationAttributesDataTable AuthorizationAttributes {
+            get {
+                return this.tableAuthorizationAttributes;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void InitClass() {
+            this.DataSetName = "NetSqlAzManStorageDataSet";
+            this.tableStores = new StoresDataTable();
+            base.Tables.Add(this.tableStores);
+            this.tableApplications = new ApplicationsDataTable();
+            base.Tables.Add(this.tableApplications);
+            this.tableItems = new ItemsDataTable();
+            base.Tables.Add(this.tableItems);
+            this.tableAuthorizations = new AuthorizationsDataTable();
+            base.Tables.Add(this.tableAuthorizations);
+            this.tableAuthorizationAttributes = new AuthorizationAttributesDataTable();
+            base.Tables.Add(this.tableAuthorizationAttributes);
+            this.Relations.Add("FK_Applications_Stores", this.tableStores.Columns["StoreId"], this.tableApplications.Columns["StoreId"]);
+            this.Relations.Add("FK_Authorizations_Items", this.tableItems.Columns["ItemId"], this.tableAuthorizations.ItemIdColumn);
+            this.Relations.Add("FK_AuthorizationAttributes_Authorizations", this.tableAuthorizations.AuthorizationIdColumn, this.tableAuthorizationAttributes.AuthorizationIdColumn);
+        }
+        
+        public delegate void ApplicationsRowChangeEventHandler(object sender, ApplicationsRowChangeEvent e);
+        
+        public delegate void AuthorizationAttributesRowChangeEventHandler(object sender, AuthorizationAttributesRowChangeEvent e);
+        
+        public delegate void AuthorizationsRowChangeEventHandler(object sender, AuthorizationsRowChangeEvent e);
     
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ApplicationsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnApplicationId;
+            
+            private global::System.Data.DataColumn columnStoreId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private ApplicationsRowChangeEventHandler j;
+            
+            private ApplicationsRowChangeEventHandler k;
+            
+            private ApplicationsRowChangeEventHandler l;
+            
+            private ApplicationsRowChangeEventHandler m;
+
+            /// <summary>
+            ///Occurs when a new row is to be changed.
+            ///</summary>
+            public event ApplicationsRowChangeEventHandler ApplicationsRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.j += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.j -= value;
+                }
+            }
+
+            /// <summary>
+            ///Occurs when a new row has been changed.
+            ///</summary>
+            public event ApplicationsRowChangeEventHandler ApplicationsRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.k += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.k -= value;
+                }
+            }
+
             /// <summary>
             ///Occurs when a new row is to be deleted.
             ///</summary>
@@ -38,6 +173,14 @@ namespace NetSqlAzMan.Tdo {
                 remove {
                     this.m -= value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ApplicationsDataTable() {
+                this.TableName = "Applications";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
             }
 
             /// <summary>
@@ -833,6 +976,354 @@ namespace NetSqlAzMan.Tdo {
                 rowAuthorizationsRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAuthorizationsRow);
                 return rowAuthorizationsRow;
+            }
+            
+            /// <summary>
+            ///Gets an enumerator that can iterate through the collection.
+            ///</summary>
+            /// <returns>
+            ///An IEnumerator for the collection.
+            ///</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnAuthorizationId = base.Columns["AuthorizationId"];
+                this.columnItemId = base.Columns["ItemId"];
+                this.columnownerSid = base.Columns["ownerSid"];
+                this.columnownerSidWhereDefined = base.Columns["ownerSidWhereDefined"];
+                this.columnobjectSid = base.Columns["objectSid"];
+                this.columnobjectSidWhereDefined = base.Columns["objectSidWhereDefined"];
+                this.columnAuthorizationType = base.Columns["AuthorizationType"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnValidTo = base.Columns["ValidTo"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnAuthorizationId = new global::System.Data.DataColumn("AuthorizationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationId);
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnownerSid = new global::System.Data.DataColumn("ownerSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnownerSid);
+                this.columnownerSidWhereDefined = new global::System.Data.DataColumn("ownerSidWhereDefined", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnownerSidWhereDefined);
+                this.columnobjectSid = new global::System.Data.DataColumn("objectSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnobjectSid);
+                this.columnobjectSidWhereDefined = new global::System.Data.DataColumn("objectSidWhereDefined", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnobjectSidWhereDefined);
+                this.columnAuthorizationType = new global::System.Data.DataColumn("AuthorizationType", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationType);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidTo = new global::System.Data.DataColumn("ValidTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidTo);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnAuthorizationId}, true));
+                this.columnAuthorizationId.AutoIncrement = true;
+                this.columnAuthorizationId.AllowDBNull = false;
+                this.columnAuthorizationId.ReadOnly = true;
+                this.columnAuthorizationId.Unique = true;
+                this.columnItemId.AllowDBNull = false;
+                this.columnownerSid.AllowDBNull = false;
+                this.columnownerSidWhereDefined.AllowDBNull = false;
+                this.columnobjectSid.AllowDBNull = false;
+                this.columnobjectSidWhereDefined.AllowDBNull = false;
+                this.columnAuthorizationType.AllowDBNull = false;
+                this.columnValidFrom.AllowDBNull = false;
+                this.columnValidTo.AllowDBNull = false;
+                this.Locale = new global::System.Globalization.CultureInfo("");
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AuthorizationsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.s != null)) {
+                    this.s(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.r != null)) {
+                    this.r(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.u != null)) {
+                    this.u(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.t != null)) {
+                    this.t(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                NetSqlAzManStorageDataSet ds = new NetSqlAzManStorageDataSet();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "AuthorizationsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public class ItemsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnItemId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ItemsDataTable() {
+                this.TableName = "Items";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnItemId}, true));
+                this.columnItemId.AutoIncrement = true;
+                this.columnItemId.AllowDBNull = false;
+                this.columnItemId.ReadOnly = true;
+                this.columnItemId.Unique = true;
+                this.Locale = new global::System.Globalization.CultureInfo("");
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ItemsRow(builder);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public class StoresDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnStoreId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public StoresDataTable() {
+                this.TableName = "Stores";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnStoreId = new global::System.Data.DataColumn("StoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnStoreId}, true));
+                this.columnStoreId.AutoIncrement = true;
+                this.columnStoreId.AllowDBNull = false;
+                this.columnStoreId.ReadOnly = true;
+                this.columnStoreId.Unique = true;
+                this.Locale = new global::System.Globalization.CultureInfo("");
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new StoresRow(builder);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ApplicationsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal ApplicationsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AuthorizationAttributesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal AuthorizationAttributesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AuthorizationsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal AuthorizationsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ItemsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal ItemsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class StoresRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal StoresRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ApplicationsRowChangeEvent : global::System.EventArgs {
+            
+            private ApplicationsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ApplicationsRowChangeEvent(ApplicationsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ApplicationsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class AuthorizationAttributesRowChangeEvent : global::System.EventArgs {
+            
+            private AuthorizationAttributesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationAttributesRowChangeEvent(AuthorizationAttributesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationAttributesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class AuthorizationsRowChangeEvent : global::System.EventArgs {
+            
+            private AuthorizationsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationsRowChangeEvent(AuthorizationsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public AuthorizationsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
