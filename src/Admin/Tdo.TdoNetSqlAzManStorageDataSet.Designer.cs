@@ -111,13 +111,13 @@ namespace NetSqlAzMan.Tdo {
             
             private global::System.Data.DataColumn columnDescription;
             
-            private ApplicationsRowChangeEventHandler j;
+            private ApplicationsRowChangeEventHandler applicationsRowChanging;
             
-            private ApplicationsRowChangeEventHandler k;
+            private ApplicationsRowChangeEventHandler applicationsRowChanged;
             
-            private ApplicationsRowChangeEventHandler l;
+            private ApplicationsRowChangeEventHandler applicationsRowDeleting;
             
-            private ApplicationsRowChangeEventHandler m;
+            private ApplicationsRowChangeEventHandler applicationsRowDeleted;
 
             /// <summary>
             ///Occurs when a new row is to be changed.
@@ -125,11 +125,11 @@ namespace NetSqlAzMan.Tdo {
             public event ApplicationsRowChangeEventHandler ApplicationsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.j += value;
+                    this.applicationsRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.j -= value;
+                    this.applicationsRowChanging -= value;
                 }
             }
 
@@ -139,11 +139,11 @@ namespace NetSqlAzMan.Tdo {
             public event ApplicationsRowChangeEventHandler ApplicationsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.k += value;
+                    this.applicationsRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.k -= value;
+                    this.applicationsRowChanged -= value;
                 }
             }
 
@@ -153,11 +153,11 @@ namespace NetSqlAzMan.Tdo {
             public event ApplicationsRowChangeEventHandler ApplicationsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.l += value;
+                    this.applicationsRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.l -= value;
+                    this.applicationsRowDeleting -= value;
                 }
             }
 
@@ -167,11 +167,11 @@ namespace NetSqlAzMan.Tdo {
             public event ApplicationsRowChangeEventHandler ApplicationsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.m += value;
+                    this.applicationsRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.m -= value;
+                    this.applicationsRowDeleted -= value;
                 }
             }
             
@@ -308,32 +308,32 @@ namespace NetSqlAzMan.Tdo {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.k != null)) {
-                    this.k(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                if ((this.applicationsRowChanged != null)) {
+                    this.applicationsRowChanged(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.j != null)) {
-                    this.j(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                if ((this.applicationsRowChanging != null)) {
+                    this.applicationsRowChanging(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.m != null)) {
-                    this.m(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                if ((this.applicationsRowDeleted != null)) {
+                    this.applicationsRowDeleted(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.l != null)) {
-                    this.l(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
+                if ((this.applicationsRowDeleting != null)) {
+                    this.applicationsRowDeleting(this, new ApplicationsRowChangeEvent(((ApplicationsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -720,13 +720,13 @@ namespace NetSqlAzMan.Tdo {
             
             private global::System.Data.DataColumn columnValidTo;
             
-            private AuthorizationsRowChangeEventHandler r;
+            private AuthorizationsRowChangeEventHandler authorizationsRowChanging;
             
-            private AuthorizationsRowChangeEventHandler s;
+            private AuthorizationsRowChangeEventHandler authorizationsRowChanged;
             
-            private AuthorizationsRowChangeEventHandler t;
+            private AuthorizationsRowChangeEventHandler authorizationsRowDeleting;
             
-            private AuthorizationsRowChangeEventHandler u;
+            private AuthorizationsRowChangeEventHandler authorizationsRowDeleted;
 
             /// <summary>
             ///Occurs when a new row is to be changed.
@@ -734,11 +734,11 @@ namespace NetSqlAzMan.Tdo {
             public event AuthorizationsRowChangeEventHandler AuthorizationsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.r += value;
+                    this.authorizationsRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.r -= value;
+                    this.authorizationsRowChanging -= value;
                 }
             }
 
@@ -748,11 +748,11 @@ namespace NetSqlAzMan.Tdo {
             public event AuthorizationsRowChangeEventHandler AuthorizationsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.s += value;
+                    this.authorizationsRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.s -= value;
+                    this.authorizationsRowChanged -= value;
                 }
             }
 
@@ -762,11 +762,11 @@ namespace NetSqlAzMan.Tdo {
             public event AuthorizationsRowChangeEventHandler AuthorizationsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.t += value;
+                    this.authorizationsRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.t -= value;
+                    this.authorizationsRowDeleting -= value;
                 }
             }
 
@@ -776,11 +776,11 @@ namespace NetSqlAzMan.Tdo {
             public event AuthorizationsRowChangeEventHandler AuthorizationsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.u += value;
+                    this.authorizationsRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.u -= value;
+                    this.authorizationsRowDeleted -= value;
                 }
             }
             
@@ -1047,32 +1047,32 @@ namespace NetSqlAzMan.Tdo {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.s != null)) {
-                    this.s(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                if ((this.authorizationsRowChanged != null)) {
+                    this.authorizationsRowChanged(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.r != null)) {
-                    this.r(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                if ((this.authorizationsRowChanging != null)) {
+                    this.authorizationsRowChanging(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.u != null)) {
-                    this.u(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                if ((this.authorizationsRowDeleted != null)) {
+                    this.authorizationsRowDeleted(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.t != null)) {
-                    this.t(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
+                if ((this.authorizationsRowDeleting != null)) {
+                    this.authorizationsRowDeleting(this, new AuthorizationsRowChangeEvent(((AuthorizationsRow)(e.Row)), e.Action));
                 }
             }
             
